@@ -4,7 +4,7 @@ using UnityEngine;
 public static class play {
 	public static void Main () {
 		GameObject music = new GameObject ("music");
-		music.AddComponent<AudioSource> ().clip = new AudioClip { name = "music" };
+		music.AddComponent<AudioSource> ();
 		music.AddComponent<playDesert> ().desert = new AudioClip { name = "desert" };
 		music.AddComponent<indestructible> ();
 		new GameObject ("splash").AddComponent<loadScene> ();
@@ -21,6 +21,7 @@ public static class play {
 		Time.Pass (0);
 		go.SendMessage ("OnCollisionEnter", new Collision ());
 		Console.WriteLine ("dust kinematic: " + body.isKinematic);
+		go.SendMessage ("OnCollisionEnter", new Collision ());
 		Time.Pass (1);
 
 		GameObject bat = new GameObject ("bat") { tag = "Hitter" };

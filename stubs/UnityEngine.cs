@@ -27,9 +27,9 @@ namespace UnityEngine {
 			return component;
 		}
 
-		// children and their children, depth first
+		// its own and all below it, depth first
 		public T[] GetComponentsInChildren<T> () {
-			return live.Where (g => g.parent == this).SelectMany (g => g.components.OfType<T> ().Concat (g.GetComponentsInChildren<T> ())).ToArray ();
+			return components.OfType<T> ().Concat (live.Where (g => g.parent == this).SelectMany (g => g.GetComponentsInChildren<T> ())).ToArray ();
 		}
 	}
 
@@ -37,7 +37,7 @@ namespace UnityEngine {
 		public GameObject gameObject;
 
 		public T GetComponent<T> () { return gameObject.GetComponent<T> (); }
-		public T GetComponentInChildren<T> () { return gameObject.GetComponentsInChildren<T> ().FirstOrDefault (); }
+		public T[] GetComponentsInChildren<T> () { return gameObject.GetComponentsInChildren<T> (); }
 	}
 
 	public class MonoBehaviour : Component {
@@ -49,7 +49,7 @@ namespace UnityEngine {
 		public void Invoke (string name, float delay) { Time.due.Add ((Time.time + delay, () => SendMessage (name))); }
 		public static void DontDestroyOnLoad (GameObject target) { target.kept = true; }
 
-		// runs the routine to its next wait, and resumes it when the wait is over
+		// runs the routine on, wait by wait
 		public void StartCoroutine (IEnumerator routine) {
 			if (routine.MoveNext ()) {
 				Time.due.Add ((Time.time + ((WaitForSeconds) routine.Current).seconds, () => StartCoroutine (routine)));
